@@ -1,0 +1,6 @@
+namespace Lordaren.Core.Data;
+
+public enum LordarenDatabases
+{
+    EdeNew
+}
